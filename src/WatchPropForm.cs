@@ -13,7 +13,7 @@ namespace QCircuit
 		// dialog box.
 		public unsafe void SetValues(CWatch * w)
 		{
-			char * c = (char *)w->WatchLabel.ToInt32();
+			char * c = (char *)w->WatchLabel.ToPointer();
 			// The label is read as a null-terminated UTF-16 string at the address held in
 			// WatchLabel, copied up to the first null character.
 			LabelTextBox.Text = new string(c);
