@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace QCircuit
 {
@@ -56,7 +55,7 @@ namespace QCircuit
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			// Managed components are released only on an explicit Dispose, not from the finalizer.
 			if (disposing)
