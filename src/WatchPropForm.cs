@@ -21,10 +21,9 @@ namespace QCircuit
 			// The two radio buttons are always set opposite, so exactly one number form is
 			// selected.
 			PolarRadioButton.Checked = !(w->IsReal);
-			decimal d = new decimal(w->Decimals);
 			// NumericUpDown throws ArgumentOutOfRangeException if Decimals lies outside the
 			// control's Minimum and Maximum.
-			decimalsNumUpDown.Value = d;
+			decimalsNumUpDown.Value = w->Decimals;
 		}
 
 		private System.Windows.Forms.TextBox LabelTextBox;
